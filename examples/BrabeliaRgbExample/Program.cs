@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
-using FenleLin;
+using RGB.NET.Devices.Brabelia;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
-using RgbDevice = FenleLin.RgbGetConnectedDevicesResponse.Types.RgbDevice;
+using RgbDevice = RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Types.RgbDevice;
 
 // Lists two devices, then initializes each, sets every key of it to red and closes it: each message is
 // encoded to bytes and decoded again through the protocol's descriptor, as the service would read it.

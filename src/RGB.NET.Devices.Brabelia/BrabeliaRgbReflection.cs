@@ -1,4 +1,4 @@
-namespace FenleLin
+namespace RGB.NET.Devices.Brabelia
 {
 
 public static class BrabeliaRgbReflection
@@ -40,16 +40,16 @@ public static class BrabeliaRgbReflection
         descriptor = global::Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(
             global::System.Convert.FromBase64String(string.Concat(descriptorData)),
             new global::Google.Protobuf.Reflection.FileDescriptor[] { },
-            new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(new[] { typeof(global::FenleLin.RgbDeviceType), typeof(global::FenleLin.RgbDeviceLayout) }, null, new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbGetConnectedDevicesRequest), global::FenleLin.RgbGetConnectedDevicesRequest.Parser, null, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbGetConnectedDevicesResponse), global::FenleLin.RgbGetConnectedDevicesResponse.Parser, new[]{ "Devices" }, null, null, null, new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
-                    new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbGetConnectedDevicesResponse.Types.RgbDevice), global::FenleLin.RgbGetConnectedDevicesResponse.Types.RgbDevice.Parser, new[]{ "Id", "Rows", "Columns", "ModelName", "SerialNumber", "DeviceType", "LayoutType" }, null, null, null, null)}),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbInitializeRequest), global::FenleLin.RgbInitializeRequest.Parser, new[]{ "Id" }, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbInitializeResponse), global::FenleLin.RgbInitializeResponse.Parser, null, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbSetColorsRequest), global::FenleLin.RgbSetColorsRequest.Parser, new[]{ "Id", "Colors" }, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbSetColorsResponse), global::FenleLin.RgbSetColorsResponse.Parser, null, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbCloseRequest), global::FenleLin.RgbCloseRequest.Parser, new[]{ "Id" }, null, null, null, null),
-                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::FenleLin.RgbCloseResponse), global::FenleLin.RgbCloseResponse.Parser, null, null, null, null, null)
+            new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(new[] { typeof(global::RGB.NET.Devices.Brabelia.RgbDeviceType), typeof(global::RGB.NET.Devices.Brabelia.RgbDeviceLayout) }, null, new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesRequest), global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesRequest.Parser, null, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse), global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Parser, new[]{ "Devices" }, null, null, null, new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+                    new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Types.RgbDevice), global::RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Types.RgbDevice.Parser, new[]{ "Id", "Rows", "Columns", "ModelName", "SerialNumber", "DeviceType", "LayoutType" }, null, null, null, null)}),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbInitializeRequest), global::RGB.NET.Devices.Brabelia.RgbInitializeRequest.Parser, new[]{ "Id" }, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbInitializeResponse), global::RGB.NET.Devices.Brabelia.RgbInitializeResponse.Parser, null, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbSetColorsRequest), global::RGB.NET.Devices.Brabelia.RgbSetColorsRequest.Parser, new[]{ "Id", "Colors" }, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbSetColorsResponse), global::RGB.NET.Devices.Brabelia.RgbSetColorsResponse.Parser, null, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbCloseRequest), global::RGB.NET.Devices.Brabelia.RgbCloseRequest.Parser, new[]{ "Id" }, null, null, null, null),
+                new global::Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::RGB.NET.Devices.Brabelia.RgbCloseResponse), global::RGB.NET.Devices.Brabelia.RgbCloseResponse.Parser, null, null, null, null, null)
             }));
     }
 }

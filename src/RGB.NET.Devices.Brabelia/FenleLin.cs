@@ -1,7 +1,7 @@
 #region Designer generated code
 #pragma warning disable 1591, 0612, 3021, 8981
 
-namespace FenleLin
+namespace RGB.NET.Devices.Brabelia
 {
 
 #region Messages

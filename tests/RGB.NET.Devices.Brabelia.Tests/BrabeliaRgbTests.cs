@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
-using FenleLin;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using Xunit;
-using RgbDevice = FenleLin.RgbGetConnectedDevicesResponse.Types.RgbDevice;
+using RgbDevice = RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Types.RgbDevice;
 
 namespace RGB.NET.Devices.Brabelia.Tests
 {
