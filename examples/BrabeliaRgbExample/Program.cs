@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using RGB.NET.Devices.Brabelia;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
+using RGB.NET.Devices.Brabelia;
 using RgbDevice = RGB.NET.Devices.Brabelia.RgbGetConnectedDevicesResponse.Types.RgbDevice;
 
 // Lists two devices, then initializes each, sets every key of it to red and closes it: each message is
